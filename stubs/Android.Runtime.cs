@@ -14,7 +14,7 @@ using System.Runtime.InteropServices;
 
 namespace Android.Runtime {
 
-	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Property | AttributeTargets.Constructor)]
+	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Constructor)]
 	public sealed class RegisterAttribute : Attribute {
 
 		public RegisterAttribute (string name)
@@ -170,8 +170,6 @@ namespace Android.Runtime {
 				return null;
 			var array = Array.CreateInstance (element_type, source.Length);
 			Array.Copy (source, array, source.Length);
-			if (transfer == JniHandleOwnership.TransferLocalRef)
-				DeleteLocalRef (array_ptr);
 			return array;
 		}
 
@@ -211,7 +209,7 @@ namespace Android.Runtime {
 				.Where (t => t.GetCustomAttribute<RegisterAttribute> (false)?.Name == name)
 				.SelectMany (t => t.GetConstructors ())
 				.First (c => c.GetCustomAttribute<RegisterAttribute> () is { } r && r.Name == method && r.Signature == signature);
-			return ((IJavaObject) constructor.Invoke (Arguments (constructor.GetParameters (), Kinds (signature), parms))).Handle;
+			return ((IJavaObject) constructor.Invoke (BindingFlags.DoNotWrapExceptions, null, Arguments (constructor.GetParameters (), Kinds (signature), parms), null)).Handle;
 		}
 
 		// One letter a parameter of a JNI signature: Z, I, J, D, or L for any reference (object or array).

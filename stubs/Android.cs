@@ -24,14 +24,13 @@ namespace Android.Util {
 
 namespace Android.Content {
 
-	// Column names and their values: null, long, double or string.
+	// Column names and their values: null, long or string.
 	[Register ("android/content/ContentValues", DoNotGenerateAcw=true)]
 	public sealed class ContentValues : global::Java.Lang.Object {
 		internal readonly Dictionary<string, object?> Values = new ();
 
 		public void Put (string key, string? value) => Values [key] = value;
 		public void Put (string key, long value) => Values [key] = value;
-		public void Put (string key, double value) => Values [key] = value;
 		public void PutNull (string key) => Values [key] = null;
 	}
 }
@@ -49,7 +48,6 @@ namespace Android.Database {
 		string? GetString (int columnIndex);
 		long GetLong (int columnIndex);
 		double GetDouble (int columnIndex);
-		byte[]? GetBlob (int columnIndex);
 		bool IsNull (int columnIndex);
 	}
 }

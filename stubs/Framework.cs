@@ -196,7 +196,6 @@ namespace AndroidX.Sqlite.Db.Framework {
 		public string? GetString (int columnIndex) => Column (columnIndex) is { } value ? Convert.ToString (value, CultureInfo.InvariantCulture) : null;
 		public long GetLong (int columnIndex) => Convert.ToInt64 (Column (columnIndex), CultureInfo.InvariantCulture);
 		public double GetDouble (int columnIndex) => Convert.ToDouble (Column (columnIndex), CultureInfo.InvariantCulture);
-		public byte[]? GetBlob (int columnIndex) => (byte[]?) Column (columnIndex);
 		public bool IsNull (int columnIndex) => Column (columnIndex) == null;
 		public void Close () => rows.Clear ();
 	}

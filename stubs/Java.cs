@@ -50,7 +50,7 @@ namespace Java.Lang {
 	public class Object : IJavaObject, global::Java.Interop.IJavaPeerable {
 		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("java/lang/Object", typeof (Object));
 
-		// The value of a java.lang.String, Long or Double made by the implicit conversions below.
+		// The value of a java.lang.String or Long made by the implicit conversions below.
 		internal readonly object? Value;
 
 		// A managed peer: the JVM gives it a handle of its own, by which Java reaches it.
@@ -102,12 +102,11 @@ namespace Java.Lang {
 			var type = typeof (T);
 			if (type.IsInterface)
 				type = type.Assembly.GetType (type.GetCustomAttribute<RegisterAttribute> ()!.Connector!, true)!;
-			return (T) Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object [] { handle, transfer }, null)!;
+			return (T) Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DoNotWrapExceptions, null, new object [] { handle, transfer }, null)!;
 		}
 
 		public static implicit operator Object (string value) => new Object ((object) value);
 		public static implicit operator Object (long value) => new Object ((object) value);
-		public static implicit operator Object (double value) => new Object ((object) value);
 	}
 }
 

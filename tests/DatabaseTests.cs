@@ -69,6 +69,14 @@ public class DatabaseTests : IDisposable {
 	}
 
 	[Fact]
+	public void AnInvokerRefusesAJavaObjectOfAnotherType ()
+	{
+		var factory = new AndroidX.Sqlite.Db.Framework.OpenHelperFactory ();
+		var error = Assert.Throws<InvalidCastException> (() => Java.Lang.Object.GetObject<ISupportSQLiteDatabase> (factory.Handle, Android.Runtime.JniHandleOwnership.DoNotTransfer));
+		Assert.Equal ("Unable to convert instance of type 'androidx.sqlite.db.SupportSQLiteOpenHelper$Factory' to type 'androidx.sqlite.db.SupportSQLiteDatabase'.", error.Message);
+	}
+
+	[Fact]
 	public void ExecSQLRunsStatementsWithAndWithoutArguments ()
 	{
 		db.ExecSQL ("INSERT INTO people (name, age) VALUES ('ann', 30)");
