@@ -189,6 +189,12 @@ namespace Android.Runtime {
 			}
 		}
 
+		static (string Name, string Signature) Method (IntPtr jmethod)
+		{
+			lock (gate)
+				return methods [(int) jmethod - 1];
+		}
+
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod) => Call (jobject, jmethod, null);
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Call (jobject, jmethod, parms);
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod) => (bool) Call (jobject, jmethod, null)!;
@@ -204,7 +210,7 @@ namespace Android.Runtime {
 		public static IntPtr NewObject (IntPtr jclass, IntPtr jmethod, JValue* parms)
 		{
 			var name = ((JavaClass) Target (jclass)!).Name;
-			var (method, signature) = methods [(int) jmethod - 1];
+			var (method, signature) = Method (jmethod);
 			var constructor = typeof (JNIEnv).Assembly.GetTypes ()
 				.Where (t => t.GetCustomAttribute<RegisterAttribute> (false)?.Name == name)
 				.SelectMany (t => t.GetConstructors ())
@@ -249,7 +255,7 @@ namespace Android.Runtime {
 
 		static object? Call (IntPtr jobject, IntPtr jmethod, JValue* parms)
 		{
-			var (name, signature) = methods [(int) jmethod - 1];
+			var (name, signature) = Method (jmethod);
 			var target = Target (jobject) ?? throw new NullReferenceException ($"{name} called on null");
 			var kinds = Kinds (signature);
 			var type = target.GetType ();
