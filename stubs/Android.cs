@@ -9,7 +9,6 @@ using Android.Runtime;
 
 namespace Android.Util {
 
-	[Register ("android/util/Pair", DoNotGenerateAcw=true)]
 	public sealed class Pair : global::Java.Lang.Object {
 		public Pair (global::Java.Lang.Object? first, global::Java.Lang.Object? second)
 		{
@@ -25,7 +24,6 @@ namespace Android.Util {
 namespace Android.Content {
 
 	// Column names and their values: null, long or string.
-	[Register ("android/content/ContentValues", DoNotGenerateAcw=true)]
 	public sealed class ContentValues : global::Java.Lang.Object {
 		internal readonly Dictionary<string, object?> Values = new ();
 
@@ -37,7 +35,6 @@ namespace Android.Content {
 
 namespace Android.Database {
 
-	[Register ("android/database/Cursor", "", "")]
 	public interface ICursor : global::Java.IO.ICloseable {
 		int Count { get; }
 		int ColumnCount { get; }
@@ -54,7 +51,6 @@ namespace Android.Database {
 
 namespace Android.Database.Sqlite {
 
-	[Register ("android/database/sqlite/SQLiteTransactionListener", "", "")]
 	public interface ISQLiteTransactionListener : IJavaObject, global::Java.Interop.IJavaPeerable {
 		void OnBegin ();
 		void OnCommit ();
@@ -64,7 +60,6 @@ namespace Android.Database.Sqlite {
 
 namespace Android.OS {
 
-	[Register ("android/os/CancellationSignal", DoNotGenerateAcw=true)]
 	public sealed class CancellationSignal : global::Java.Lang.Object {
 		public bool IsCanceled { get; private set; }
 

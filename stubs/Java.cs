@@ -112,7 +112,6 @@ namespace Java.Lang {
 
 namespace Java.IO {
 
-	[Register ("java/io/Closeable", "", "")]
 	public interface ICloseable : IJavaObject, global::Java.Interop.IJavaPeerable {
 		[Register ("close", "()V", "")]
 		void Close ();
@@ -121,7 +120,6 @@ namespace Java.IO {
 
 namespace Java.Util {
 
-	[Register ("java/util/Locale", DoNotGenerateAcw=true)]
 	public sealed class Locale : global::Java.Lang.Object {
 		public Locale (string language)
 		{
