@@ -157,7 +157,10 @@ namespace AndroidX.Sqlite.Db.Framework {
 		}
 
 		[Register ("simpleQueryForLong", "()J", "")]
-		public long SimpleQueryForLong () => Convert.ToInt64 (Step () [0] [0], CultureInfo.InvariantCulture);
+		public long SimpleQueryForLong () => Step () [0] [0] switch {
+			double real => (long) real,
+			var value => Convert.ToInt64 (value, CultureInfo.InvariantCulture),
+		};
 
 		[Register ("simpleQueryForString", "()Ljava/lang/String;", "")]
 		public string? SimpleQueryForString () => Step () [0] [0] is { } value ? Convert.ToString (value, CultureInfo.InvariantCulture) : null;
@@ -194,7 +197,7 @@ namespace AndroidX.Sqlite.Db.Framework {
 		public int GetColumnIndex (string columnName) => Array.IndexOf (columns, columnName);
 		public string GetColumnName (int columnIndex) => columns [columnIndex];
 		public string? GetString (int columnIndex) => Column (columnIndex) is { } value ? Convert.ToString (value, CultureInfo.InvariantCulture) : null;
-		public long GetLong (int columnIndex) => Convert.ToInt64 (Column (columnIndex), CultureInfo.InvariantCulture);
+		public long GetLong (int columnIndex) => Column (columnIndex) is double real ? (long) real : Convert.ToInt64 (Column (columnIndex), CultureInfo.InvariantCulture);
 		public double GetDouble (int columnIndex) => Convert.ToDouble (Column (columnIndex), CultureInfo.InvariantCulture);
 		public bool IsNull (int columnIndex) => Column (columnIndex) == null;
 		public void Close () => rows.Clear ();
@@ -378,8 +381,9 @@ namespace AndroidX.Sqlite.Db.Framework {
 				transaction.Listener?.OnCommit ();
 			if (transactions.Count > 0)
 				return;
-			Run (failed ? "ROLLBACK" : "COMMIT");
+			bool commit = !failed;
 			failed = false;
+			Run (commit ? "COMMIT" : "ROLLBACK");
 		}
 
 		[Register ("inTransaction", "()Z", "")]

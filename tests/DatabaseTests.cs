@@ -160,6 +160,9 @@ public class DatabaseTests : IDisposable {
 		Assert.Equal ("tag", cursor.GetColumnName (2));
 		cursor.MoveToFirst ();
 		Assert.Equal (("bob", 41.0, "found"), (cursor.GetString (0), cursor.GetDouble (1), cursor.GetString (2)));
+		var average = db.Query ("SELECT avg(age) FROM people WHERE age < 50");
+		average.MoveToFirst ();
+		Assert.Equal (35, average.GetLong (0));
 	}
 
 	[Fact]
@@ -187,6 +190,7 @@ public class DatabaseTests : IDisposable {
 		update.BindDouble (1, 31.5);
 		update.BindLong (2, 30);
 		Assert.Equal (2, update.ExecuteUpdateDelete ());
+		Assert.Equal (31, db.CompileStatement ("SELECT max(age) FROM people").SimpleQueryForLong ());
 		var blob = db.CompileStatement ("SELECT hex(?)");
 		blob.BindBlob (1, new byte [] { 1, 171 });
 		Assert.Equal ("01AB", blob.SimpleQueryForString ());
@@ -249,6 +253,20 @@ public class DatabaseTests : IDisposable {
 		db.SetTransactionSuccessful ();
 		db.EndTransaction ();
 		Assert.Equal (0, db.Query ("SELECT * FROM people").Count);
+	}
+
+	[Fact]
+	public void ATransactionThatSQLiteRolledBackLeavesTheNextOneToCommit ()
+	{
+		db.Insert ("people", 0, Person ("ann", 30));
+		db.BeginTransaction ();
+		Assert.Throws<SqliteException> (() => db.Insert ("people", 1, Person ("ann", 31)));
+		Assert.Throws<SqliteException> (() => db.EndTransaction ());
+		db.BeginTransaction ();
+		db.Insert ("people", 0, Person ("bob", 41));
+		db.SetTransactionSuccessful ();
+		db.EndTransaction ();
+		Assert.Equal (new [] { "ann", "bob" }, Names (db.Query ("SELECT name FROM people ORDER BY name")));
 	}
 
 	[Fact]
