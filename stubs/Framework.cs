@@ -238,6 +238,11 @@ namespace AndroidX.Sqlite.Db.Framework {
 		// Runs a prepared statement with its arguments bound by position and gives back its rows.
 		internal List<object? []> Step (sqlite3_stmt statement, IEnumerable<object?> arguments, out string [] columns)
 		{
+			// SQL that holds no statement (empty, or a comment) prepares to none, and running it does nothing.
+			if (statement.IsInvalid) {
+				columns = [];
+				return [];
+			}
 			raw.sqlite3_reset (statement);
 			raw.sqlite3_clear_bindings (statement);
 			int index = 0;

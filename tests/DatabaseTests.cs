@@ -81,6 +81,7 @@ public class DatabaseTests : IDisposable {
 	{
 		db.ExecSQL ("INSERT INTO people (name, age) VALUES ('ann', 30)");
 		db.ExecSQL ("INSERT INTO people (name, age) VALUES (?, ?)", new Java.Lang.Object [] { "bob", 41 });
+		db.ExecSQL ("-- a comment holds no statement");
 		var cursor = db.Query ("SELECT name, age FROM people ORDER BY id");
 		Assert.True (cursor.MoveToFirst ());
 		Assert.Equal (("ann", 30L), (cursor.GetString (0), cursor.GetLong (1)));
