@@ -197,7 +197,10 @@ namespace AndroidX.Sqlite.Db.Framework {
 		public int GetColumnIndex (string columnName) => Array.IndexOf (columns, columnName);
 		public string GetColumnName (int columnIndex) => columns [columnIndex];
 		public string? GetString (int columnIndex) => Column (columnIndex) is { } value ? Convert.ToString (value, CultureInfo.InvariantCulture) : null;
-		public long GetLong (int columnIndex) => Column (columnIndex) is double real ? (long) real : Convert.ToInt64 (Column (columnIndex), CultureInfo.InvariantCulture);
+		public long GetLong (int columnIndex) => Column (columnIndex) switch {
+			double real => (long) real,
+			var value => Convert.ToInt64 (value, CultureInfo.InvariantCulture),
+		};
 		public double GetDouble (int columnIndex) => Convert.ToDouble (Column (columnIndex), CultureInfo.InvariantCulture);
 		public bool IsNull (int columnIndex) => Column (columnIndex) == null;
 		public void Close () => rows.Clear ();
