@@ -105,8 +105,8 @@ namespace Java.Lang {
 			return (T) Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DoNotWrapExceptions, null, new object [] { handle, transfer }, null)!;
 		}
 
-		public static implicit operator Object (string value) => new Object ((object) value);
-		public static implicit operator Object (long value) => new Object ((object) value);
+		public static implicit operator Object (string value) => new Object (value);
+		public static implicit operator Object (long value) => new Object (value);
 	}
 }
 
